@@ -39,15 +39,30 @@ namespace sfCalendarTest.sfCalendarTest_Windows_XamlTypeInfo
 
         public virtual bool IsConstructible { get { return false; } }
 
-        public virtual object ActivateInstance() { throw new System.NotImplementedException(); }
+        public virtual object ActivateInstance()
+        {
+            throw new System.NotImplementedException();
+        }
 
-        public virtual object CreateFromString(string value) { throw new System.NotImplementedException(); }
+        public virtual object CreateFromString(string value)
+        {
+            throw new System.NotImplementedException();
+        }
 
-        public virtual Windows.UI.Xaml.Markup.IXamlMember GetMember(string name) { return null; }
+        public virtual Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            return null;
+        }
 
-        public virtual void AddToVector(object instance, object value) { throw new System.NotImplementedException(); }
+        public virtual void AddToVector(object instance, object value)
+        {
+            throw new System.NotImplementedException();
+        }
 
-        public virtual void AddToMap(object instance, object key, object value) { throw new System.NotImplementedException(); }
+        public virtual void AddToMap(object instance, object key, object value)
+        {
+            throw new System.NotImplementedException();
+        }
     }
 
     internal class XamlUserType : XamlSystemBaseType
