@@ -48,7 +48,7 @@ namespace sfCalendarTest.Tests
         {
             IXamlType dayOfWeek = app.GetXamlType(SfCalendarName).GetMember("FirstDayofWeek").Type;
 
-            Assert.Equal((DayOfWeek)3, dayOfWeek.CreateFromString("Monday, Tuesday"));
+            Assert.Equal(DayOfWeek.Monday | DayOfWeek.Tuesday, dayOfWeek.CreateFromString("Monday, Tuesday"));
             Assert.Throws<ArgumentException>(() => dayOfWeek.CreateFromString("Someday"));
         }
 
